@@ -5,7 +5,7 @@ namespace TO
         private string _nomeLocal = string.Empty;
         private double? _taxaLotacaoAtual = null;
         private double? _poupaTerra = null;
-        private int? intensificacaoPasto = null;
+        private int? _intensificacaoPasto = null;
         private int? _ano = null;
 
 
@@ -27,8 +27,8 @@ namespace TO
         }
         public int? intensificacaopasto
         {
-            get { return this.intensificacaoPasto; }
-            set { this.intensificacaoPasto = value; }
+            get { return this._intensificacaoPasto; }
+            set { this._intensificacaoPasto = value; }
         }
         public int? ano
         {
